@@ -75,6 +75,11 @@ namespace Singly_linked_list
             // adds the added value to the list if value matches
             else
             {
+                if (root.value == e)
+                {
+                    Add_AtFirts(s);
+                    return;
+                }
                 n = new Node();
                 for (n = root; n != null && n.Next != null; n = n.Next)
                 {
@@ -84,7 +89,7 @@ namespace Singly_linked_list
                         m.value = s;
                         m.Next = n.Next;
                         n.Next = m;
-                        break;
+                        return;
                     }
 
                 }
@@ -113,7 +118,11 @@ namespace Singly_linked_list
                         m.Next = n.Next;
                         n.Next = m;
 
-                        break;
+                        if (m.Next == null)
+                        {
+                            tail = m;
+                        }
+                        return;
 
                     }
                 }
@@ -171,6 +180,11 @@ namespace Singly_linked_list
         public void Delete(int e)
         {
             Node n = new Node();
+            if (root != null && root.value == e)
+            {
+                Delete_AtFirst();
+                return;
+            }
             for (n = root; n != null && n.Next != null; n = n.Next)
             {
                 if (n.Next.value == e)

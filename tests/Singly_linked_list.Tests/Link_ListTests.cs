@@ -32,7 +32,8 @@ public class Link_ListTests
         try
         {
             var output = Output(() => main.Invoke(null, new object[] { new string[0] }));
-            Assert.EndsWith("\n 1 2 4 200 300 100", output);
+            Assert.Equal("\n 1 2 3 4\n\n 1 2 3 4 100 101\n\n 1 2 3 4 200 100 101\n\n Found Ya\n\n"
+                + "\n 1 2 3 4 200 300 100 101\n\n Found Ya\n\n\n 1 2 3 4 200 300 100\n\n 1 2 4 200 300 100", output);
         }
         finally { Console.SetIn(before); }
     }
@@ -51,9 +52,16 @@ public class Link_ListTests
     public void Inserts_before_and_after_a_value()
     {
         var list = List(1, 2, 3);
-        list.Add_Before(3, 5);
-        list.Add_After(1, 7);
-        Assert.Equal("\n 1 7 2 5 3", Output(list.Show));
+        Assert.Equal("", Output(() => list.Add_Before(3, 5)));
+        Assert.Equal("", Output(() => list.Add_After(1, 7)));
+        list.Add_Before(1, 0);
+        list.Add_After(3, 4);
+        list.Add_AtLast(9); // the tail moved to the inserted node
+        Assert.Equal("\n 0 1 7 2 5 3 4 9", Output(list.Show));
+        Assert.Equal(8, list.Counter());
+        Assert.Equal("\n No List\n", Output(() => list.Add_Before(6, 1)));
+        Assert.Equal("\n No List\n", Output(() => list.Add_After(6, 1)));
+        Assert.Equal("\n 0 1 7 2 5 3 4 9", Output(list.Show));
         Assert.Equal("\n No List\n", Output(() => new Link_List().Add_Before(1, 2)));
         Assert.Equal("\n No List\n", Output(() => new Link_List().Add_After(1, 2)));
     }
@@ -70,9 +78,14 @@ public class Link_ListTests
         list.Delete(9);
         list.Add_AtLast(8); // the tail moved back
         list.Delete(7);
-        Assert.Equal("\n 2 4 8", Output(list.Show));
+        list.Delete(2);
+        Assert.Equal("\n 4 8", Output(list.Show));
 
         var one = List(1);
+        one.Delete(1);
+        Assert.Equal("\n No List\n", Output(one.Show));
+        one.Add_AtLast(2); // starts the list again
+        Assert.Equal("\n 2", Output(one.Show));
         one.Delete_AtLast();
         Assert.Equal("\n No List\n", Output(one.Show));
         Assert.Equal("\n No List\n", Output(one.Delete_AtFirst));
