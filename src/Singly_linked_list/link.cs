@@ -80,7 +80,6 @@ namespace Singly_linked_list
                     Add_AtFirts(s);
                     return;
                 }
-                n = new Node();
                 for (n = root; n != null && n.Next != null; n = n.Next)
                 {
                     if (n.Next.value == e)
@@ -108,7 +107,6 @@ namespace Singly_linked_list
             // adds the value to the list after matching node value
             else
             {
-                n = new Node();
                 for (n = root; n != null; n = n.Next)
                 {
                     if (n.value == e)
@@ -163,7 +161,6 @@ namespace Singly_linked_list
             // removes the last node
             else
             {
-                n = new Node();
                 for (n = root; n != null; n = n.Next)
                 {
                     if (n.Next.Next == null)
@@ -179,7 +176,7 @@ namespace Singly_linked_list
         // removes the node that matches
         public void Delete(int e)
         {
-            Node n = new Node();
+            Node n;
             if (root != null && root.value == e)
             {
                 Delete_AtFirst();
@@ -211,7 +208,6 @@ namespace Singly_linked_list
             // else it checks for the node value and prints a message when found
             else
             {
-                n = new Node();
                 for (n = root; n != null; n = n.Next)
                 {
                     if (n.value == e)
@@ -225,7 +221,7 @@ namespace Singly_linked_list
         // This method sorts the list based on ascending order
         public void Sort()
         {
-            Node n = new Node();
+            Node n;
             int length = 0, q = 0;
             //length = how large is the list
 
@@ -249,8 +245,7 @@ namespace Singly_linked_list
         // this counts the length
         public int Counter()
         {
-            Node n = new Node();
-            n = root;
+            Node n = root;
             int count = 0;
             for (; n != null; n = n.Next)
             {
@@ -269,7 +264,6 @@ namespace Singly_linked_list
             // shows list by displaying node value after writing a space
             else
             {
-                n = new Node();
                 for (n = root, Console.WriteLine(); n != null; n = n.Next)
                 {
                     System.Console.Write(" {0}", n.value);
