@@ -266,7 +266,7 @@ namespace Singly_linked_list
             {
                 for (n = root, Console.WriteLine(); n != null; n = n.Next)
                 {
-                    System.Console.Write(" {0}", n.value);
+                    Console.Write(" {0}", n.value);
                 }
             }
         }
